@@ -110,9 +110,9 @@ namespace MultiClic
         public const string NotASequence = "This file is not a MultiClic sequence.";
         public const string VisitUs = "Visit us at {0}";
 
-        public static string Clicks(long n, string formatted)
+        public static string Clicks(long count, string formatted)
         {
-            return n == 1L ? "1 click" : formatted + " clicks";
+            return count == 1 ? "1 click" : formatted + " clicks";
         }
 
         public static string HelpText(string start, string pick, string site)
